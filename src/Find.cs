@@ -448,12 +448,19 @@ namespace Syvetix.Cosmos
 		}
 
 		/// <summary>
-		/// Runs on the search thread. It walks groups under the first root node, then forms, then
-		/// pages. A form match is listed as page "1" and each matching page as its own row, so one
-		/// form can give several rows. Progress rises by one per form, capped at actemps.
+		/// Started on the search thread, it runs on the UI thread through Invoke, because it reads
+		/// and fills the window's controls; DoEvents once per form lets Stop through. It walks
+		/// groups under the first root node, then forms, then pages. A form match is listed as
+		/// page "1" and each matching page as its own row, so one form can give several rows.
+		/// Progress rises by one per form, capped at actemps.
 		/// </summary>
 		private void FindForms()
 		{
+			if(this.InvokeRequired)
+			{
+				this.Invoke(new System.Threading.ThreadStart(this.FindForms));
+				return;
+			}
 			try
 			{
 				if(this.tree != null && this.tree.Nodes.Count > 0)
@@ -500,7 +507,8 @@ namespace Syvetix.Cosmos
 			}
 			catch(Exception e)
 			{
-				e.ToString();
+				MessageBox.Show(this, e.Message, this.Text);
+				this.FinishedSearching();
 			}
 		}
 
@@ -579,8 +587,8 @@ namespace Syvetix.Cosmos
 		}
 
 		/// <summary>
-		/// Called from the search thread, so the row is added through Invoke on the UI thread. The
-		/// Tag keeps the node for selection and printing.
+		/// The row is added through Invoke on the UI thread. The Tag keeps the node for selection
+		/// and printing.
 		/// </summary>
 		private void AddToList(CosmosTreeNode ftn, BoxInfoCollection bic, string pagenumber)
 		{

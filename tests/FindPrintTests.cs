@@ -14,6 +14,8 @@ namespace FormsViewer.Tests
 		[Fact]
 		public void FindListsMatchingPagesAndSelectsTheirNodes()
 		{
+			// the search reads and fills the window's controls, which only their own thread may do
+			Control.CheckForIllegalCrossThreadCalls = true;
 			FormsWindow fw = OpenTests.OpenSample();
 			fw.menuFind.PerformClick();
 			Find find = fw.find;
@@ -22,6 +24,7 @@ namespace FormsViewer.Tests
 
 			// forms are searched in tree order, and Errors First put F3 first
 			Assert.Equal(new string[] {" 333-44-5555 F3 1", "Smith 111-22-3333 F1 1"}, Search(find, "All Fields", "smith", false, false));
+			Assert.Equal("Search", ((Button)Field(find, "butSearchStop")).Text);
 			Assert.Empty(Search(find, "All Fields", "smith", true, false));
 			Assert.Equal(new string[] {"Smith 111-22-3333 F1 1"}, Search(find, "All Fields", "smith", false, true));
 			Assert.Equal(new string[] {"Smith 111-22-3333 F1 1"}, Search(find, "Last Name", "SMITH", false, false));
@@ -47,6 +50,7 @@ namespace FormsViewer.Tests
 			Assert.Same(find, fw.find);
 			Assert.Empty(resview.Items);
 			fw.Dispose();
+			Control.CheckForIllegalCrossThreadCalls = false;
 		}
 
 		[Fact]
