@@ -667,6 +667,8 @@ namespace Syvetix.Cosmos
 			this.dogpicture.BringToFront();
 			Application.DoEvents();
 			t.Interval = 5000;
+			t.SynchronizingObject = this;
+			t.Elapsed -= new ElapsedEventHandler(dogelapsed);
 			t.Elapsed += new ElapsedEventHandler(dogelapsed);
 			t.AutoReset = false;
 			t.Start();
@@ -692,7 +694,7 @@ namespace Syvetix.Cosmos
 		{
             // Pressing a letter while the button has focus moves typing to the text box. Existing
             // text is replaced: pressing K over "abc" gives "K".
-            if ((e.KeyValue > 97 && e.KeyValue < 122) || (e.KeyValue >= 65 && e.KeyValue <= 90))
+            if (e.KeyValue >= 65 && e.KeyValue <= 90)
 			{
 				if (this.txtFind.Text.Length != 0)
 					this.txtFind.Text = new string((char)e.KeyValue, 1);

@@ -41,11 +41,11 @@ namespace Syvetix.Cosmos
 				{
 					try
 					{
-						// Digits are read from index 3: "Box7" gives 7 and "Box12" gives 12, but
-						// "Box123" also gives 12. A bare "Box" throws here and falls back to the
-						// plain string comparison.
-						bool success1 = MathUtils.TryInt(one.Substring(3, one.Length > 4 ? 2 : 1), out onenum);
-						bool success2 = MathUtils.TryInt(two.Substring(3, two.Length > 4 ? 2 : 1), out twonum);
+						// The rest from index 3 is the number: "Box7" gives 7 and "Box123" gives
+						// 123. A bare "Box" or a rest that is not a number falls back to the plain
+						// string comparison.
+						bool success1 = MathUtils.TryInt(one.Substring(3), out onenum);
+						bool success2 = MathUtils.TryInt(two.Substring(3), out twonum);
 						return success1 && success2 ? onenum.CompareTo(twonum) : one.CompareTo(two);
 					}
 					catch
