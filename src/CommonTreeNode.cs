@@ -68,10 +68,10 @@ namespace Syvetix.Cosmos
 					xtw.WriteAttributeString(p.name, p.val);
 				}
 				xtw.WriteStartElement("Common");
-				foreach(string sorts in CommonBoxHash.Keys)
+				foreach(string pagenum in CommonBoxHash.Keys)
 				{
-					BoxInfoCollection newbic = CommonBoxHash[sorts];
-					mf.PrintXMLFromBIC(xtw, newbic, "CommonFormBox", false, sorts);
+					BoxInfoCollection newbic = CommonBoxHash[pagenum];
+					mf.PrintXMLFromBIC(xtw, newbic, "CommonFormBox", false, pagenum);
 				}
 				xtw.WriteEndElement();
 				foreach(CosmosTreeNode node in this.Nodes)
