@@ -469,9 +469,9 @@ namespace Syvetix.Cosmos
 					this.progsearch.Value = 0;
 					this.progsearch.Maximum = actemps;
 
-					foreach(TreeNode tnFindMgmt in this.tree.Nodes[0].Nodes)
+					foreach(TreeNode tnGroup in this.tree.Nodes[0].Nodes)
 					{
-						foreach(FormTreeNode tn in tnFindMgmt.Nodes)
+						foreach(FormTreeNode tn in tnGroup.Nodes)
 						{
 							if(this.abort)
 							{
@@ -694,7 +694,7 @@ namespace Syvetix.Cosmos
 		{
             // Pressing a letter while the button has focus moves typing to the text box. Existing
             // text is replaced: pressing K over "abc" gives "K".
-            if (e.KeyValue >= 65 && e.KeyValue <= 90)
+            if (e.KeyValue >= (int)Keys.A && e.KeyValue <= (int)Keys.Z)
 			{
 				if (this.txtFind.Text.Length != 0)
 					this.txtFind.Text = new string((char)e.KeyValue, 1);

@@ -36,8 +36,8 @@ namespace Syvetix.Cosmos
 				two = two.Replace("-2", "");
 				
 				// sort BoxID by number
-				if (((string) one).ToLower().StartsWith("box") &&
-					((string) two).ToLower().StartsWith("box"))
+				if (one.ToLower().StartsWith("box") &&
+					two.ToLower().StartsWith("box"))
 				{
 					try
 					{
