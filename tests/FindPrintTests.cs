@@ -113,7 +113,7 @@ namespace FormsViewer.Tests
 			return rows;
 		}
 
-		private static object Field(object o, string name)
+		internal static object Field(object o, string name)
 		{
 			return o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
 		}

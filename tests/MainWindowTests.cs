@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.IO;
-using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml;
@@ -73,7 +72,7 @@ namespace FormsViewer.Tests
 			fw.menuHelpContents.PerformClick();
 			string help = Path.Combine(Path.GetDirectoryName(typeof(FormsWindow).Assembly.Location), "Help", "mainhelp.htm");
 			Assert.True(File.Exists(help));
-			AxSHDocVw.AxWebBrowser browser = (AxSHDocVw.AxWebBrowser)typeof(HelpPage).GetField("helpbrowse", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(fw.helppage);
+			AxSHDocVw.AxWebBrowser browser = (AxSHDocVw.AxWebBrowser)FindPrintTests.Field(fw.helppage, "helpbrowse");
 			Assert.Equal(help, Path.GetFullPath(browser.LocationURL.Replace('\\', '/')));
 			Assert.True(fw.helppage.Visible);
 
